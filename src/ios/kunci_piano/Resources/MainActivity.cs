@@ -1,0 +1,54 @@
+using Android.App;
+using Android.Content;
+using Android.OS;
+using Android.Runtime;
+using Android.Views;
+using Android.Widget;
+
+namespace kunci_piano
+    {
+    [Activity (Label = "Kunci Piano",
+        Icon = "@drawable/icon"
+        )]
+    public class MainActivity : Activity
+        {
+        protected override void OnCreate (Bundle bundle)
+            {
+            base.OnCreate (bundle);
+            SetContentView (Resource.Layout.Main);
+			
+            //Find the buttons by their IDs
+            ImageButton kunciMayorButton = FindViewById<ImageButton> (Resource.Id.btnkumayor);
+            ImageButton kunciMinorButton = FindViewById<ImageButton> (Resource.Id.btnkuminor);
+            ImageButton kunciDiminisButton = FindViewById<ImageButton> (Resource.Id.btnkudiminis);
+            ImageButton kunciMolButton = FindViewById<ImageButton> (Resource.Id.btnkumol);
+            ImageButton teori = FindViewById<ImageButton> (Resource.Id.btnteori);
+            ImageButton kritik = FindViewById<ImageButton> (Resource.Id.btnkritik);
+
+            //Button clicks
+            kunciMayorButton.Click += delegate {
+                StartActivity (typeof (kuncimayor));
+            };
+
+            kunciMinorButton.Click += delegate {
+                StartActivity (typeof (kunciminor));
+            };
+
+            kunciDiminisButton.Click += delegate {
+                StartActivity (typeof (kuncidiminis));
+            };
+
+            kunciMolButton.Click += delegate {
+                StartActivity (typeof (kuncimol));
+            };
+	
+            teori.Click += delegate {
+                StartActivity (typeof (teori));
+            };
+				
+            kritik.Click += delegate {
+                StartActivity (typeof (kritik_dan_saran));
+            };
+            }
+        }
+    }

@@ -1,0 +1,25 @@
+using Android.App;
+using Android.Content;
+using Android.OS;
+using Android.Runtime;
+using Android.Views;
+using Android.Webkit;
+using Android.Widget;
+
+namespace kunci_piano
+    {
+    [Activity (Label = "myfile")]			
+    public class myfile : Activity
+        {
+        protected override void OnCreate (Bundle bundle)
+            {
+            base.OnCreate (bundle);
+			
+            SetContentView (Resource.Layout.kuncimayor);		//nama file xml di resorce
+            WebView webcmayor = FindViewById<WebView> (Resource.Id.webadiminis);
+            webcmayor.SetWebViewClient (new WebViewClient ());
+            webcmayor.LoadUrl ("file:///android_asset/myfile.html");
+            webcmayor.Settings.BuiltInZoomControls = true;
+            }			
+        }
+    }
