@@ -73,6 +73,45 @@ namespace kunci_piano
 		public class Id
 		{
 			
+			// aapt resource value: 0x7f07001e
+			public const int btna = 2131034142;
+			
+			// aapt resource value: 0x7f07001f
+			public const int btnb = 2131034143;
+			
+			// aapt resource value: 0x7f070020
+			public const int btnc = 2131034144;
+			
+			// aapt resource value: 0x7f070021
+			public const int btnd = 2131034145;
+			
+			// aapt resource value: 0x7f070022
+			public const int btne = 2131034146;
+			
+			// aapt resource value: 0x7f070023
+			public const int btnf = 2131034147;
+			
+			// aapt resource value: 0x7f070024
+			public const int btng = 2131034148;
+			
+			// aapt resource value: 0x7f070029
+			public const int btnkritik = 2131034153;
+			
+			// aapt resource value: 0x7f070025
+			public const int btnkudiminis = 2131034149;
+			
+			// aapt resource value: 0x7f070026
+			public const int btnkumayor = 2131034150;
+			
+			// aapt resource value: 0x7f070028
+			public const int btnkuminor = 2131034152;
+			
+			// aapt resource value: 0x7f070027
+			public const int btnkumol = 2131034151;
+			
+			// aapt resource value: 0x7f07002a
+			public const int btnteori = 2131034154;
+			
 			// aapt resource value: 0x7f070004
 			public const int button1 = 2131034116;
 			
@@ -159,6 +198,9 @@ namespace kunci_piano
 			
 			// aapt resource value: 0x7f07001d
 			public const int textView22 = 2131034141;
+			
+			// aapt resource value: 0x7f07002b
+			public const int webadiminis = 2131034155;
 			
 			// aapt resource value: 0x7f070000
 			public const int webView1 = 2131034112;
