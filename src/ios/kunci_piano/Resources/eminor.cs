@@ -16,10 +16,10 @@ namespace kunci_piano
             base.OnCreate (bundle);
 			
             SetContentView (Resource.Layout.eminor);
-            WebView weeminor = FindViewById<WebView> (Resource.Id.webadiminis);
-            weeminor.SetWebViewClient (new WebViewClient ());
-            weeminor.LoadUrl ("file:///android_asset/eminor.html");
-            weeminor.Settings.BuiltInZoomControls = true;
+            WebView webeminor = FindViewById<WebView> (Resource.Id.webadiminis);
+            webeminor.SetWebViewClient (new WebViewClient ());
+            webeminor.LoadUrl ("file:///android_asset/eminor.html");
+            webeminor.Settings.BuiltInZoomControls = true;
             }
         }
     }
