@@ -22,8 +22,8 @@ namespace kunci_piano
             ImageButton kunciMinorButton = FindViewById<ImageButton> (Resource.Id.btnkuminor);
             ImageButton kunciDiminisButton = FindViewById<ImageButton> (Resource.Id.btnkudiminis);
             ImageButton kunciMolButton = FindViewById<ImageButton> (Resource.Id.btnkumol);
-            ImageButton teori = FindViewById<ImageButton> (Resource.Id.btnteori);
-            ImageButton kritik = FindViewById<ImageButton> (Resource.Id.btnkritik);
+            ImageButton teoriButton = FindViewById<ImageButton> (Resource.Id.btnteori);
+            ImageButton kritikButton = FindViewById<ImageButton> (Resource.Id.btnkritik);
 
             //Button clicks
             kunciMayorButton.Click += delegate {
@@ -42,11 +42,11 @@ namespace kunci_piano
                 StartActivity (typeof (kuncimol));
             };
 	
-            teori.Click += delegate {
+            teoriButton.Click += delegate {
                 StartActivity (typeof (teori));
             };
 				
-            kritik.Click += delegate {
+            kritikButton.Click += delegate {
                 StartActivity (typeof (kritik_dan_saran));
             };
             }
